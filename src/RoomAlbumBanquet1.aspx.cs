@@ -1,0 +1,71 @@
+using System;
+using System.Data;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Data.SqlClient;
+
+public partial class RoomAlbumBanquet : System.Web.UI.Page
+{
+    #region " All Global Declarations "
+    static string activelink, activetext, startdate, Enddate, webSType;
+    clab clsb = new clab();
+    #endregion
+
+    #region " Page Load "
+
+               protected void Page_Load(object sender, EventArgs e)
+               {
+                              if (!IsPostBack)
+                              {
+                                          if (Request.QueryString["eValue"] != null)
+                                          {
+                                                      try
+                                                      {
+                                                                     string eValue = Request.QueryString["eValue"].ToString();
+                                                                     string[] gValue = eValue.Split('*');
+                                                                     startdate = gValue[0].ToString();
+                                                                     Enddate = gValue[1].ToString();
+                                                                     activelink = gValue[2].ToString();
+                                                      }
+                                                      catch { return; }
+                                          }
+                                          else
+                                          {
+                                                      if (Session["clsb"] == null)
+                                                      {
+                                                                     Response.Redirect("reservation.aspx");
+                                                      }
+                                          }
+                                          this.Title = "|| ONLINE HOTEL || - " + activelink;
+                                          FillAlbumRoomTypeBanquet();
+                              }
+               }
+
+    #endregion
+
+    #region " METHODS "
+               private void FillAlbumRoomTypeBanquet()
+               {
+                               try
+                               {
+                                              sqlString = "exec uspCaptionImage2 @fldTypeRef='" + (Convert.ToString(RoomTypeRef) ?? "").Replace("'", "''") + "',@activelink='" + (activelink ?? "").Replace("'", "''") + "',@action='banquet',@ImageType='caption'";
+                                              DataSet dsB = GetDataSet(sqlString);
+                                              if (dsB.Tables[0].Rows.Count > 0)
+                                              {
+                                                             DL_album.DataSource = dsB.Tables[0];
+                                                             DL_album.DataBind();                                                                     
+                                              }
+                                              else
+                                              {
+                                                             DL_album.DataSource = null;
+                                                             DL_album.DataBind();
+                                              }
+                               }
+                               catch { }
+               }    
+      #endregion
+}
