@@ -9,25 +9,8 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 
-public class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
+public partial class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
-    protected ScriptManager ScriptManager1;
-    protected ASP.usercontrol_hotelbanner_ascx HotelBanner1;
-    protected ASP.usercontrol_search_ascx Search1;
-    protected ASP.usercontrol_homecontrol_ascx HomeControl2;
-    protected LinkButton lk_back;
-    protected Label lbl_roomno;
-    protected Label lbl_type;
-    protected Label lbl_floor;
-    protected Label lbl_rate;
-    protected HtmlTableCell Tr_Add1;
-    protected DataList DL_album;
-    protected HtmlGenericControl mygallerylong;
-    protected HtmlGenericControl Tr_Add;
-    protected Label lbl_description;
-    protected Label lbl_msg;
-    protected TextBox txt_chkin;
-    protected TextBox txt_chkout;
     protected DropDownList Drp_1;
     protected DropDownList Drp_2;
     protected Label lbltotal;
@@ -62,8 +45,7 @@ public class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionState.IReq
     protected Button btnSubmit;
     protected HtmlTableRow tr_card;
     protected UpdatePanel up1;
-    protected ASP.usercontrol_hotelfooter_ascx HotelFooter1;
-    protected HtmlForm form1;
+    protected usercontrol_hotelfooter_ascx HotelFooter1;
 
     private static string currencymode;
 
@@ -99,6 +81,10 @@ public class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionState.IReq
 
 
             }
+        }
+        else if (Request.QueryString["eValue"] != null)
+        {
+            BanquetAlbum_Load(sender, e);
         }
         else
         {

@@ -13,11 +13,13 @@ public partial class RoomAlbumBanquet : System.Web.UI.Page
     #region " All Global Declarations "
     static string activelink, activetext, startdate, Enddate, webSType;
     clab clsb = new clab();
+    string sqlString;
+    object RoomTypeRef { get { return Request.QueryString["RoomType"]; } }
     #endregion
 
     #region " Page Load "
 
-               protected void Page_Load(object sender, EventArgs e)
+               protected void BanquetAlbum_Load(object sender, EventArgs e)
                {
                               if (!IsPostBack)
                               {
@@ -67,5 +69,15 @@ public partial class RoomAlbumBanquet : System.Web.UI.Page
                                }
                                catch { }
                }    
+
+               private DataSet GetDataSet(string sql)
+               {
+                               DataSet ds = new DataSet();
+                               using (SqlDataAdapter adp = new SqlDataAdapter(sql, CommonConnection.Connection()))
+                               {
+                                              adp.Fill(ds);
+                               }
+                               return ds;
+               }
       #endregion
 }

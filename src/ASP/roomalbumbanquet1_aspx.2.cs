@@ -15,6 +15,242 @@ namespace ASP {
     
     public partial class roomalbumbanquet1_aspx : RoomAlbumBanquet, IHttpHandler {
         
+        private static bool @__initialized;
+        
+        private static object @__stringResource;
+        
+        private static object @__fileDependencies;
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        public roomalbumbanquet1_aspx() {
+            string[] dependencies;
+            ((global::RoomAlbumBanquet)(this)).AppRelativeVirtualPath = "~/RoomAlbumBanquet1.aspx";
+            if ((global::ASP.roomalbumbanquet1_aspx.@__initialized == false)) {
+                dependencies = new string[1];
+                dependencies[0] = "~/RoomAlbumBanquet1.aspx";
+                global::ASP.roomalbumbanquet1_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.roomalbumbanquet1_aspx.@__initialized = true;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlTitle @__BuildControl__control3() {
+            System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("|| ONLINE HOTEL ||"));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlHead @__BuildControl__control2() {
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
+            System.Web.UI.HtmlControls.HtmlTitle @__ctrl1 = this.@__BuildControl__control3();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <script type=\"text/javascript\" src=\"js/RoomAlbumBanquet1.js\"></script>\r\n"));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.ScriptManager @__BuildControlScriptManager1() {
+            System.Web.UI.ScriptManager @__ctrl;
+            @__ctrl = new System.Web.UI.ScriptManager();
+            this.ScriptManager1 = @__ctrl;
+            @__ctrl.ID = "ScriptManager1";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private usercontrol_hotelbanner_ascx @__BuildControlHotelBanner1() {
+            usercontrol_hotelbanner_ascx @__ctrl;
+            @__ctrl = new usercontrol_hotelbanner_ascx();
+            this.HotelBanner1 = @__ctrl;
+            @__ctrl.InitializeAsUserControl(this.Page);
+            @__ctrl.ID = "HotelBanner1";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private usercontrol_search_ascx @__BuildControlSearch1() {
+            usercontrol_search_ascx @__ctrl;
+            @__ctrl = new usercontrol_search_ascx();
+            this.Search1 = @__ctrl;
+            @__ctrl.InitializeAsUserControl(this.Page);
+            @__ctrl.ID = "Search1";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private usercontrol_homecontrol_ascx @__BuildControlHomeControl2() {
+            usercontrol_homecontrol_ascx @__ctrl;
+            @__ctrl = new usercontrol_homecontrol_ascx();
+            this.HomeControl2 = @__ctrl;
+            @__ctrl.InitializeAsUserControl(this.Page);
+            @__ctrl.ID = "HomeControl2";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.LinkButton @__BuildControllk_back() {
+            System.Web.UI.WebControls.LinkButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.LinkButton();
+            this.lk_back = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ID = "lk_back";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Text = "<< Back";
+            @__ctrl.Click += new System.EventHandler(this.lk_back_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Label @__BuildControllbl_roomno() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbl_roomno = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ID = "lbl_roomno";
+            @__ctrl.CssClass = "fieldname";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Label @__BuildControllbl_type() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbl_type = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ID = "lbl_type";
+            @__ctrl.CssClass = "fieldname";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Label @__BuildControllbl_floor() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbl_floor = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ID = "lbl_floor";
+            @__ctrl.CssClass = "fieldname";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Label @__BuildControllbl_rate() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbl_rate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ID = "lbl_rate";
+            @__ctrl.CssClass = "fieldname";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Label @__BuildControllbl_description() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbl_description = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ID = "lbl_description";
+            @__ctrl.CssClass = "fieldname";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Image @__BuildControl__control5() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ID = "img_album";
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.DataBinding += new System.EventHandler(this.@__DataBinding__control5);
+            return @__ctrl;
+        }
+        
+        public void @__DataBinding__control5(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Image target;
+            target = ((System.Web.UI.WebControls.Image)(sender));
+            target.ImageUrl = System.Convert.ToString(this.Eval("ImagePath"), System.Globalization.CultureInfo.CurrentCulture);
+            target.AlternateText = System.Convert.ToString(this.Eval("Caption"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Label @__BuildControl__control6() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ID = "lbl_caption";
+            @__ctrl.DataBinding += new System.EventHandler(this.@__DataBinding__control6);
+            return @__ctrl;
+        }
+        
+        public void @__DataBinding__control6(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target;
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            target.Text = System.Convert.ToString(this.Eval("Caption"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void @__BuildControl__control4(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.WebControls.Image @__ctrl1 = this.@__BuildControl__control5();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<br />"));
+            System.Web.UI.WebControls.Label @__ctrl2 = this.@__BuildControl__control6();
+            @__parser.AddParsedSubObject(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.DataList @__BuildControlDL_album() {
+            System.Web.UI.WebControls.DataList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DataList();
+            this.DL_album = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control4));
+            @__ctrl.ID = "DL_album";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControlmygallerylong() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.mygallerylong = @__ctrl;
+            @__ctrl.ID = "mygallerylong";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.WebControls.DataList @__ctrl1 = this.@__BuildControlDL_album();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlTr_Add1() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            this.Tr_Add1 = @__ctrl;
+            @__ctrl.ID = "Tr_Add1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1 = this.@__BuildControlmygallerylong();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControlTr_Add() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("tr");
+            this.Tr_Add = @__ctrl;
+            @__ctrl.ID = "Tr_Add";
+            return @__ctrl;
+        }
+        
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.TextBox @__BuildControltxtEmail() {
             System.Web.UI.WebControls.TextBox @__ctrl;

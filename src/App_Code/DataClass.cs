@@ -1,0 +1,38 @@
+using System;
+using System.Data.SqlClient;
+
+/// <summary>
+/// Room and hotel values that the booking reckons with.
+/// </summary>
+public class DataClass
+{
+    /// <summary>
+    /// The advance the room asks, 0 when the room is not found.
+    /// </summary>
+    public static decimal advance(string HotelID, string RoomNo)
+    {
+        object value = Scalar("select Advance from Hot_RoomNumber where HotelID=@HotelID and RoomNo=@RoomNo", HotelID, RoomNo);
+        return value == null || value == DBNull.Value ? 0 : Convert.ToDecimal(value);
+    }
+
+    /// <summary>
+    /// "1" when the hotel is on commission basis.
+    /// </summary>
+    public static string CommissionBasic(string HotelID)
+    {
+        return Convert.ToString(Scalar("select CommissionBasic from Hot_HotelDetails where HotelID=@HotelID", HotelID, null));
+    }
+
+    static object Scalar(string sql, string HotelID, string RoomNo)
+    {
+        SqlConnection scon = new SqlConnection(CommonConnection.Connection());
+        SqlCommand cmd = new SqlCommand(sql, scon);
+        cmd.Parameters.AddWithValue("@HotelID", HotelID);
+        if (RoomNo != null)
+            cmd.Parameters.AddWithValue("@RoomNo", RoomNo);
+        scon.Open();
+        object value = cmd.ExecuteScalar();
+        scon.Dispose();
+        return value;
+    }
+}

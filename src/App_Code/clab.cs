@@ -1,0 +1,6 @@
+/// <summary>
+/// Marks a reservation under way: the site keeps one in Session["clsb"].
+/// </summary>
+public class clab
+{
+}
