@@ -138,4 +138,23 @@ public class PageTests
         link.PostBack(new() { ["__EVENTTARGET"] = "lk_back", ["p"] = "RadioButton2" });
         Assert.Equal("/RoomDetailsForCustomerOther.aspx?HotelId=H001&RoomType=Banquet&in=01/10/2027&Person=2", link.Location);
     }
+
+    [Fact]
+    public void BookingCheck_StopsThePostWhileANeededFieldIsEmpty()
+    {
+        string run = File.ReadAllText(Path.Combine(Site.Root, "web/js/RoomAlbumBanquet1.js")) + @"
+var fields = { txt_chkin: '01/20/2027', txt_chkout: '01/21/2027', Drp_1: '1PM', Drp_2: '2PM', txtFName: 'Asha', txtLName: 'Rao',
+    DrAge: '19-60', txtAddress: '12 Lake Road', drCountry: 'India', txtEmail: 'a@mail.example', txtPhoneNo: '0484123456', chk_terms: true };
+var said = [];
+global.alert = function (m) { said.push(m); };
+global.document = { getElementById: function (id) { return { value: String(fields[id]), checked: fields[id] === true, focus: function () { } }; } };
+var results = [roombookingbanquet()];
+fields.txtFName = ' '; results.push(roombookingbanquet());
+fields.txtFName = 'Asha'; fields.Drp_2 = '--Select--'; results.push(roombookingbanquet());
+fields.Drp_2 = '2PM'; fields.chk_terms = false; results.push(roombookingbanquet());
+console.log(JSON.stringify([results, said]));";
+        var node = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("node", new[] { "-e", run }) { RedirectStandardOutput = true });
+        Assert.Equal("[[true,false,false,false],[\"Please enter your First Name.\",\"Please enter your Check Out Time.\",\"Please accept the terms and conditions.\"]]",
+            node.StandardOutput.ReadToEnd().Trim());
+    }
 }
