@@ -24,7 +24,9 @@ public sealed class Site : IDisposable
                 if ((int)http.GetAsync("http://127.0.0.1:8080/RoomAlbumBanquet1.aspx?eValue=warm*up*x").Result.StatusCode == 200)
                     break;
             }
-            catch (AggregateException) when (DateTime.Now < until) { }
+            catch (AggregateException) { }
+            if (DateTime.Now > until)
+                throw new TimeoutException("the site did not start");
         }
     }
 

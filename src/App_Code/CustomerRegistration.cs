@@ -82,7 +82,7 @@ public class CustomerRegistration
         SqlConnection scon = new SqlConnection(CommonConnection.Connection());
         SqlCommand cmd = new SqlCommand(sql, scon);
         for (int i = 0; i < nameValues.Length; i += 2)
-            cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
+            cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
         scon.Open();
         cmd.ExecuteNonQuery();
         scon.Dispose();

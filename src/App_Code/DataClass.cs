@@ -7,12 +7,11 @@ using System.Data.SqlClient;
 public class DataClass
 {
     /// <summary>
-    /// The advance the room asks, 0 when the room is not found.
+    /// The advance the room asks: the amount of its booking before tax.
     /// </summary>
     public static decimal advance(string HotelID, string RoomNo)
     {
-        object value = Scalar("select Advance from Hot_RoomNumber where HotelID=@HotelID and RoomNo=@RoomNo", HotelID, RoomNo);
-        return value == null || value == DBNull.Value ? 0 : Convert.ToDecimal(value);
+        return Convert.ToDecimal(Scalar("select Advance from Hot_RoomNumber where HotelID=@HotelID and RoomNo=@RoomNo", HotelID, RoomNo));
     }
 
     /// <summary>

@@ -59,28 +59,37 @@ static class SqlServer
                 if (data == null)
                     break;
                 var tds = new Tds();
-                switch (type)
+                try
                 {
-                    case 0x12:
-                        tds.PreloginAnswer();
-                        break;
-                    case 0x10:
-                        string database = Login7Database(data);
-                        con = new SqliteConnection("Data Source=" + Path.Combine(dataDir, Path.GetFileName(database) + ".db") + ";Mode=ReadWrite");
-                        con.Open();
-                        tds.LoginAck(database);
-                        break;
-                    case 0x01:
-                        int headers = BitConverter.ToInt32(data, 0);
-                        Execute(con, Encoding.Unicode.GetString(data, headers, data.Length - headers), new List<(string, object)>(), tds, false);
-                        break;
-                    case 0x03:
-                        var (sql, parameters) = ReadExecuteSql(data);
-                        Execute(con, sql, parameters, tds, true);
-                        break;
-                    default:
-                        tds.Done(0xFD, 0, 0);
-                        break;
+                    switch (type)
+                    {
+                        case 0x12:
+                            tds.PreloginAnswer();
+                            break;
+                        case 0x10:
+                            string database = Login7Database(data);
+                            con = new SqliteConnection("Data Source=" + Path.Combine(dataDir, Path.GetFileName(database) + ".db") + ";Mode=ReadWrite");
+                            con.Open();
+                            tds.LoginAck(database);
+                            break;
+                        case 0x01:
+                            int headers = BitConverter.ToInt32(data, 0);
+                            Run(con, Encoding.Unicode.GetString(data, headers, data.Length - headers), new List<(string, object)>(), tds, false);
+                            break;
+                        case 0x03:
+                            var (sql, parameters) = ReadExecuteSql(data);
+                            Run(con, sql, parameters, tds, true);
+                            break;
+                        default:
+                            tds.Done(0xFD, 0, 0);
+                            break;
+                    }
+                }
+                catch (Exception ex) when (ex is not IOException)
+                {
+                    tds = new Tds();
+                    tds.Error(ex.Message);
+                    tds.Done(type == 0x03 ? (byte)0xFE : (byte)0xFD, 0x02, 0);
                 }
                 tds.Send(stream);
             }
@@ -195,19 +204,6 @@ static class SqlServer
     static DateTime ToDateTime(byte[] v)
     {
         return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(v, 0)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(v, 4) / 0.3));
-    }
-
-    static void Execute(SqliteConnection con, string sql, List<(string, object)> parameters, Tds tds, bool rpc)
-    {
-        try
-        {
-            Run(con, sql, parameters, tds, rpc);
-        }
-        catch (Exception ex)
-        {
-            tds.Error(ex.Message);
-            tds.Done(rpc ? (byte)0xFE : (byte)0xFD, 0x02, 0);
-        }
     }
 
     // CREATE PROCEDURE keeps the procedure, EXEC runs a kept one, anything else goes to SQLite as it is.
