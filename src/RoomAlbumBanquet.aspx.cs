@@ -454,6 +454,12 @@ public partial class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionSt
         tr_card.Visible = false;
         tr_agent.Visible = true;
     }
+    protected override void Render(HtmlTextWriter writer)
+    {
+        // Mono's RadioButton validates its group's value even when the group was not posted
+        ClientScript.RegisterForEventValidation(RadioButton1.GroupName);
+        base.Render(writer);
+    }
 
     protected void btnlogin_Click(object sender, EventArgs e)
     {

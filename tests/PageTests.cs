@@ -134,8 +134,7 @@ public class PageTests
         b.PostBack(new() { ["p"] = "RadioButton1", ["btnBack"] = "Back" });
         Assert.Equal("/" + Search, b.Location);
 
-        Browser link = Room("H001", "B1").PostBack(new() { ["__EVENTTARGET"] = "RadioButton2", ["p"] = "RadioButton2" });
-        link.PostBack(new() { ["__EVENTTARGET"] = "lk_back", ["p"] = "RadioButton2" });
+        Browser link = Room("H001", "B1").PostBack(new() { ["__EVENTTARGET"] = "lk_back" });
         Assert.Equal("/RoomDetailsForCustomerOther.aspx?HotelId=H001&RoomType=Banquet&in=01/10/2027&Person=2", link.Location);
     }
 
