@@ -42,6 +42,7 @@ public class PageTests
         Assert.Equal("Hall for 200 guests &amp; a stage", b.Text("lbl_description"));
         Assert.Contains("src=\"images/hall-stage.jpg\"", b.Html);
         Assert.Contains("src=\"images/hall-dining.jpg\"", b.Html);
+        Assert.Equal("image/jpeg", new Browser().Get("images/hall-stage.jpg").Response.Content.Headers.ContentType.MediaType);
         Assert.Contains("Check In :</font></b>01/15/2027 10:00:00", b.Html);
         Assert.Equal("$1500.00", b.Text("lbltotal"));
         Assert.Equal("(10.00%)", b.Text("lbl_tx"));
