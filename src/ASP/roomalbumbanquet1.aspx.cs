@@ -153,7 +153,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         System.Web.UI.WebControls.ListItem __ctrl;
         
         __ctrl = new System.Web.UI.WebControls.ListItem();
-        __ctrl.Text = "12AM";
+        __ctrl.Text = "12PM";
         
         return __ctrl;
     }
@@ -261,7 +261,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         System.Web.UI.WebControls.ListItem __ctrl;
         
         __ctrl = new System.Web.UI.WebControls.ListItem();
-        __ctrl.Text = "12PM";
+        __ctrl.Text = "12AM";
         
         return __ctrl;
     }
@@ -452,7 +452,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         System.Web.UI.WebControls.ListItem __ctrl;
         
         __ctrl = new System.Web.UI.WebControls.ListItem();
-        __ctrl.Text = "12AM";
+        __ctrl.Text = "12PM";
         
         return __ctrl;
     }
@@ -560,7 +560,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         System.Web.UI.WebControls.ListItem __ctrl;
         
         __ctrl = new System.Web.UI.WebControls.ListItem();
-        __ctrl.Text = "12PM";
+        __ctrl.Text = "12AM";
         
         return __ctrl;
     }
