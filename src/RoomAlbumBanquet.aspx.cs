@@ -47,7 +47,7 @@ public partial class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionSt
     protected UpdatePanel up1;
     protected usercontrol_hotelfooter_ascx HotelFooter1;
 
-    private static string currencymode;
+    private string currencymode;
 
     protected System.Web.Profile.DefaultProfile Profile
     {

@@ -11,7 +11,7 @@ using System.Data.SqlClient;
 public partial class RoomAlbumBanquet : System.Web.UI.Page
 {
     #region " All Global Declarations "
-    static string activelink, activetext, startdate, Enddate, webSType;
+    string activelink, activetext, startdate, Enddate, webSType;
     clab clsb = new clab();
     string sqlString;
     object RoomTypeRef { get { return Request.QueryString["RoomType"]; } }
