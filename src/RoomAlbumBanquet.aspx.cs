@@ -119,12 +119,15 @@ public partial class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionSt
             currencymode = ds2.Tables[0].Rows[0]["CurrencyMode"].ToString();
         }
 
-        if (currencymode == "US Dollar")
+        if (ds.Tables[0].Rows.Count > 0)
         {
-            lbl_rate.Text = "$" + ds.Tables[0].Rows[0]["Rate"].ToString();
+            if (currencymode == "US Dollar")
+            {
+                lbl_rate.Text = "$" + ds.Tables[0].Rows[0]["Rate"].ToString();
+            }
+            else if (currencymode == "INR" || currencymode == "Indian Rupees")
+                lbl_rate.Text = "Rs." + ds.Tables[0].Rows[0]["Rate"].ToString();
         }
-        else if (currencymode == "INR" || currencymode == "Indian Rupees")
-            lbl_rate.Text = "Rs." + ds.Tables[0].Rows[0]["Rate"].ToString();
 
        
 
@@ -479,6 +482,9 @@ public partial class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionSt
                 if (Balance >= TotAmount)
                 {
                     Session["UserNameInfo"] = txtuid.Text;
+                    scon.Close();
+                    scon.Dispose();
+                    cmd.Dispose();
                     finalgo();
                 }
                 else
