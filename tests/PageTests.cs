@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Xunit;
 
 [Collection("site")]
@@ -48,6 +49,9 @@ public class PageTests
         Assert.Equal("(10.00%)", b.Text("lbl_tx"));
         Assert.Equal("$150.0000", b.Text("lbltxamount"));
         Assert.Equal("$1650.0000", b.Text("lblamount"));
+
+        site.Scalar("Hotel", "insert into Hot_RoomNumber values ('H009', 'E1', 2, 'Top', 0)");
+        Assert.Equal("", Room("H009", "E1").Text("lbl_rate"));
     }
 
     [Fact]
@@ -101,7 +105,8 @@ public class PageTests
     {
         Browser b = Room("H001", "B1").PostBack(new() { ["__EVENTTARGET"] = "RadioButton1", ["p"] = "RadioButton1" });
         Assert.Contains("Go To Payment", b.Html);
-        b.PostBack(With(BookingForm("Asha"), "p", "RadioButton1", "btnSubmit", "Go To Payment >>"));
+        string afterEleven = Regex.Match(b.Html, "value=\"11AM\">11AM</option>\\s*<option value=\"(\\w+)\"").Groups[1].Value;
+        b.PostBack(With(BookingForm("Asha"), "p", "RadioButton1", "Drp_2", afterEleven, "btnSubmit", "Go To Payment >>"));
         Assert.Equal("/OnlinePaymentForWebRoomBooking.aspx", b.Location);
 
         string customer = (string)site.Scalar("Hotel", "select CustomerID from Hot_CustomerRegistration where FName='Asha' and Email='asha@mail.example'");
@@ -109,6 +114,7 @@ public class PageTests
         Assert.Equal(1650m, Convert.ToDecimal(site.Scalar("Hotel", $"select PaymentAmt from Hot_PaymentDetails where CustomerID='{customer}'")));
         Assert.Equal(1650m, Convert.ToDecimal(site.Scalar("Hotel", $"select Amount from Hot_CreditCardTx where CustomerID='{customer}'")));
         Assert.Equal("2027-01-20 13:00:00.000", site.Scalar("Hotel", $"select RoomCheckInDate from Hot_CustomerRooms where CustomerID='{customer}'"));
+        Assert.Equal("2027-01-21 12:00:00.000", site.Scalar("Hotel", $"select RoomCheckOutDate from Hot_CustomerRooms where CustomerID='{customer}'"));
         Assert.Contains("Check In :</font></b>01/20/2027 13:00:00", Room("H001", "B1").Html);
     }
 
