@@ -1,5 +1,5 @@
 /*
- * Builds the country entries from Tanzania through Zimbabwe for the enquiry form's country
+ * Builds the country entries from Tanzania through Zimbabwe for the booking form's country
  * drop-down, with one private factory method per entry. Each method allocates a new ListItem, sets
  * only its Text to a country name and returns it, and no state is shared between the methods. The
  * numeric suffixes rise in the same order as the names run alphabetically, so adding the returned
