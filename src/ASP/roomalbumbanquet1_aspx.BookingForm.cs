@@ -328,11 +328,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         __ctrl.TemplateControl = this;
         __ctrl.ApplyStyleSheetSkin(this);
         __ctrl.ID = "Drp_1";
-        System.Web.UI.WebControls.FontInfo __fontInfo;
-        string[] fontInfo__ctrl = new string[1];
-        fontInfo__ctrl[0] = "Arial";
-        __fontInfo = __ctrl.Font;
-        __fontInfo.Names = fontInfo__ctrl;
+        __ctrl.Font.Names = new string[] { "Arial" };
         __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
         __ctrl.Width = new System.Web.UI.WebControls.Unit(82, System.Web.UI.WebControls.UnitType.Pixel);
         __BuildControl__control13(__ctrl.Items);
@@ -627,11 +623,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         __ctrl.TemplateControl = this;
         __ctrl.ApplyStyleSheetSkin(this);
         __ctrl.ID = "Drp_2";
-        System.Web.UI.WebControls.FontInfo __fontInfo;
-        string[] fontInfo__ctrl = new string[1];
-        fontInfo__ctrl[0] = "Arial";
-        __fontInfo = __ctrl.Font;
-        __fontInfo.Names = fontInfo__ctrl;
+        __ctrl.Font.Names = new string[] { "Arial" };
         __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
         __ctrl.Width = new System.Web.UI.WebControls.Unit(81, System.Web.UI.WebControls.UnitType.Pixel);
         __BuildControl__control39(__ctrl.Items);
@@ -649,11 +641,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         __ctrl.ID = "lbltotal";
         __ctrl.CssClass = "fieldname";
         __ctrl.Font.Bold = true;
-        System.Web.UI.WebControls.FontInfo __fontInfo;
-        string[] fontInfo__ctrl = new string[1];
-        fontInfo__ctrl[0] = "Palatino Linotype";
-        __fontInfo = __ctrl.Font;
-        __fontInfo.Names = fontInfo__ctrl;
+        __ctrl.Font.Names = new string[] { "Palatino Linotype" };
         __ctrl.ForeColor = System.Drawing.Color.Blue;
         
         return __ctrl;
@@ -669,11 +657,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         __ctrl.ID = "lbltxamount";
         __ctrl.CssClass = "fieldname";
         __ctrl.Font.Bold = true;
-        System.Web.UI.WebControls.FontInfo __fontInfo;
-        string[] fontInfo__ctrl = new string[1];
-        fontInfo__ctrl[0] = "Palatino Linotype";
-        __fontInfo = __ctrl.Font;
-        __fontInfo.Names = fontInfo__ctrl;
+        __ctrl.Font.Names = new string[] { "Palatino Linotype" };
         __ctrl.ForeColor = System.Drawing.Color.Blue;
         
         return __ctrl;
@@ -687,13 +671,9 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         __ctrl.TemplateControl = this;
         __ctrl.ApplyStyleSheetSkin(this);
         __ctrl.ID = "lbl_tx";
-        System.Web.UI.WebControls.FontInfo __fontInfo;
-        string[] fontInfo__ctrl = new string[1];
-        fontInfo__ctrl[0] = "Arial";
-        __fontInfo = __ctrl.Font;
-        __fontInfo.Names = fontInfo__ctrl;
+        __ctrl.Font.Names = new string[] { "Arial" };
         __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(9, System.Web.UI.WebControls.UnitType.Point));
-        __ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(0)), ((int)(102)));
+        __ctrl.ForeColor = System.Drawing.Color.FromArgb(255, 0, 102);
         __ctrl.Text = "Label";
         
         return __ctrl;
@@ -709,11 +689,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         __ctrl.ID = "lblamount";
         __ctrl.CssClass = "fieldname";
         __ctrl.Font.Bold = true;
-        System.Web.UI.WebControls.FontInfo __fontInfo;
-        string[] fontInfo__ctrl = new string[1];
-        fontInfo__ctrl[0] = "Palatino Linotype";
-        __fontInfo = __ctrl.Font;
-        __fontInfo.Names = fontInfo__ctrl;
+        __ctrl.Font.Names = new string[] { "Palatino Linotype" };
         __ctrl.ForeColor = System.Drawing.Color.Blue;
         
         return __ctrl;
@@ -729,11 +705,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(11, System.Web.UI.WebControls.UnitType.Point));
         __ctrl.Width = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Percentage);
         __ctrl.Font.Bold = true;
-        System.Web.UI.WebControls.FontInfo __fontInfo;
-        string[] fontInfo__ctrl = new string[1];
-        fontInfo__ctrl[0] = "Arial";
-        __fontInfo = __ctrl.Font;
-        __fontInfo.Names = fontInfo__ctrl;
+        __ctrl.Font.Names = new string[] { "Arial" };
         
         return __ctrl;
     }
@@ -813,11 +785,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         __ctrl.RepeatColumns = 2;
         __ctrl.Width = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Percentage);
         __ctrl.BorderColor = System.Drawing.Color.Gray;
-        System.Web.UI.WebControls.FontInfo __fontInfo;
-        string[] fontInfo__ctrl = new string[1];
-        fontInfo__ctrl[0] = "Arial";
-        __fontInfo = __ctrl.Font;
-        __fontInfo.Names = fontInfo__ctrl;
+        __ctrl.Font.Names = new string[] { "Arial" };
         __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
         
         return __ctrl;
@@ -907,11 +875,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         __ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
         __ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
         __ctrl.Font.Bold = false;
-        System.Web.UI.WebControls.FontInfo __fontInfo;
-        string[] fontInfo__ctrl = new string[1];
-        fontInfo__ctrl[0] = "Verdana";
-        __fontInfo = __ctrl.Font;
-        __fontInfo.Names = fontInfo__ctrl;
+        __ctrl.Font.Names = new string[] { "Verdana" };
         __ctrl.ForeColor = System.Drawing.Color.DarkSlateGray;
         ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onfocus", "showhint(\'Please Enter your <b>[First Name]</b>.\', this, event, \'150px\')");
         ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onmouseover", "showhint(\'Please Enter your <b>[First Name]</b>.\', this, event, \'150px\')");
@@ -933,11 +897,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         __ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
         __ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
         __ctrl.Font.Bold = false;
-        System.Web.UI.WebControls.FontInfo __fontInfo;
-        string[] fontInfo__ctrl = new string[1];
-        fontInfo__ctrl[0] = "Verdana";
-        __fontInfo = __ctrl.Font;
-        __fontInfo.Names = fontInfo__ctrl;
+        __ctrl.Font.Names = new string[] { "Verdana" };
         __ctrl.ForeColor = System.Drawing.Color.DarkSlateGray;
         ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onfocus", "showhint(\'Please Enter your <b>[Middle Name]</b>.\', this, event, \'150px\')");
         ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onmouseover", "showhint(\'Please Enter your <b>[Middle Name]</b>.\', this, event, \'150px\')");
@@ -959,11 +919,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         __ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
         __ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
         __ctrl.Font.Bold = false;
-        System.Web.UI.WebControls.FontInfo __fontInfo;
-        string[] fontInfo__ctrl = new string[1];
-        fontInfo__ctrl[0] = "Verdana";
-        __fontInfo = __ctrl.Font;
-        __fontInfo.Names = fontInfo__ctrl;
+        __ctrl.Font.Names = new string[] { "Verdana" };
         __ctrl.ForeColor = System.Drawing.Color.DarkSlateGray;
         ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onfocus", "showhint(\'Please Enter your <b>[Last Name]</b>.\', this, event, \'150px\')");
         ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onmouseover", "showhint(\'Please Enter your <b>[Last Name]</b>.\', this, event, \'150px\')");
@@ -1506,11 +1462,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         __ctrl.ID = "drCountry";
         __ctrl.CssClass = "fieldname";
         __ctrl.Font.Bold = false;
-        System.Web.UI.WebControls.FontInfo __fontInfo;
-        string[] fontInfo__ctrl = new string[1];
-        fontInfo__ctrl[0] = "Verdana";
-        __fontInfo = __ctrl.Font;
-        __fontInfo.Names = fontInfo__ctrl;
+        __ctrl.Font.Names = new string[] { "Verdana" };
         __ctrl.ForeColor = System.Drawing.Color.DarkSlateGray;
         ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onfocus", "showhint(\'Please Select your <b>[Country]</b>.\', this, event, \'150px\')");
         ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onmouseover", "showhint(\'Please Select your <b>[Country]</b>.\', this, event, \'150px\')");
@@ -1533,11 +1485,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         __ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
         __ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
         __ctrl.Font.Bold = false;
-        System.Web.UI.WebControls.FontInfo __fontInfo;
-        string[] fontInfo__ctrl = new string[1];
-        fontInfo__ctrl[0] = "Verdana";
-        __fontInfo = __ctrl.Font;
-        __fontInfo.Names = fontInfo__ctrl;
+        __ctrl.Font.Names = new string[] { "Verdana" };
         __ctrl.ForeColor = System.Drawing.Color.DarkSlateGray;
         ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onfocus", "showhint(\'Please Enter your <b>[State]</b>.\', this, event, \'150px\')");
         ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onmouseover", "showhint(\'Please Enter your <b>[State]</b>.\', this, event, \'150px\')");
@@ -1559,11 +1507,7 @@ public partial class roomalbumbanquet1_aspx : global::RoomAlbumBanquet, System.W
         __ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
         __ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
         __ctrl.Font.Bold = false;
-        System.Web.UI.WebControls.FontInfo __fontInfo;
-        string[] fontInfo__ctrl = new string[1];
-        fontInfo__ctrl[0] = "Verdana";
-        __fontInfo = __ctrl.Font;
-        __fontInfo.Names = fontInfo__ctrl;
+        __ctrl.Font.Names = new string[] { "Verdana" };
         __ctrl.ForeColor = System.Drawing.Color.DarkSlateGray;
         ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onfocus", "showhint(\'Please Enter your <b>[District]</b>.\', this, event, \'150px\')");
         ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onmouseover", "showhint(\'Please Enter your <b>[District]</b>.\', this, event, \'150px\')");
