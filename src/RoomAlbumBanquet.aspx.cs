@@ -94,11 +94,11 @@ public partial class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionSt
     }
     public void RoomDetails()
     {
-        GetRoomBooking Gfm = new GetRoomBooking();
-        Gfm.HotelID = Session["HotelId"].ToString();
-        Gfm.RoomNo = Session["RoomNo"].ToString();
-        Gfm.RoomType = Request.QueryString["RoomType"].ToString();
-        DataSet ds = Gfm.GetRoom();
+        GetRoomBooking ObjGetRoom = new GetRoomBooking();
+        ObjGetRoom.HotelID = Session["HotelId"].ToString();
+        ObjGetRoom.RoomNo = Session["RoomNo"].ToString();
+        ObjGetRoom.RoomType = Request.QueryString["RoomType"].ToString();
+        DataSet ds = ObjGetRoom.GetRoom();
         if (ds.Tables[0].Rows.Count > 0)
         {
             lbl_roomno.Text = ds.Tables[0].Rows[0]["RoomNo"].ToString();
@@ -176,11 +176,10 @@ public partial class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionSt
         string strAns = "";
         if (msg != "")
         {
-            string txt = msg;
             string prev = "";
-            for (int i = 0; i <= txt.Length - 1; i++)
+            for (int i = 0; i <= msg.Length - 1; i++)
             {
-                if (txt.Substring(i, 1) == " ")
+                if (msg.Substring(i, 1) == " ")
                 {
                     if (strAns == "" || prev == "br")
                     {
@@ -191,7 +190,7 @@ public partial class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionSt
                         strAns += " ";
                     }
                 }
-                else if ((txt.Substring(i, 1) == "\r"))
+                else if ((msg.Substring(i, 1) == "\r"))
                 {
                     strAns += "<br>";
                     prev = "br";
@@ -199,7 +198,7 @@ public partial class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionSt
                 }
                 else
                 {
-                    strAns += HttpUtility.HtmlEncode(txt.Substring(i, 1));
+                    strAns += HttpUtility.HtmlEncode(msg.Substring(i, 1));
                     prev = "";
                 }
 
@@ -249,7 +248,7 @@ public partial class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionSt
 
             SqlConnection scon = new SqlConnection(CommonConnection.Connection());
             DataSet ds = new DataSet();
-            SqlDataAdapter adap = new SqlDataAdapter();
+            SqlDataAdapter adap;
             if (DataClass.CommissionBasic(HotelID) != "1")
             {
                 adap = new SqlDataAdapter("select PayPalAccount,PercentVal from Hot_HotelDetails where HotelID=@HotelID", scon);
@@ -260,7 +259,6 @@ public partial class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionSt
                 adap = new SqlDataAdapter("select 'info@hotelbooking.example' as PayPalAccount,PercentVal from Hot_Commission where What='Customer'", scon);
 
             }
-            ds = new DataSet();
             adap.Fill(ds);
             Session["PayPalAccount"] = ds.Tables[0].Rows[0]["PayPalAccount"].ToString();
             lbl_tx.Text = "(" + ds.Tables[0].Rows[0]["PercentVal"].ToString() + "%)";
@@ -335,9 +333,9 @@ public partial class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionSt
         cus.HotelID = HotelID;
         cus.CustomerID = CustomerID;
         cus.PaymentAmt = Convert.ToDecimal(Session["amount"].ToString());
-        AddHotelRoom Addh2 = new AddHotelRoom();
-        Addh2.HotelID = HotelID;
-        DataSet ds2 = Addh2.GetHotelName();
+        AddHotelRoom ObjAddHotel = new AddHotelRoom();
+        ObjAddHotel.HotelID = HotelID;
+        DataSet ds2 = ObjAddHotel.GetHotelName();
         string HotelName = ds2.Tables[0].Rows[0]["HotelName"].ToString();
         cus.HotelName = HotelName;
         DataSet ds = cus.GetPaymnetID();
@@ -402,7 +400,7 @@ public partial class RoomAlbumBanquet : System.Web.UI.Page, System.Web.SessionSt
         cus.Email = txtEmail.Text;
         cus.Phone = txtPhoneNo.Text;
         cus.Mobile = txt_mobile.Text;
-        cus.CustomerID = "HOTC" + System.DateTime.Now.ToFileTime().ToString().Substring(9, 6); ;
+        cus.CustomerID = "HOTC" + System.DateTime.Now.ToFileTime().ToString().Substring(9, 6);
         cus.TicketNumber = "TKT" + System.DateTime.Now.ToFileTime().ToString().Substring(9, 6);
         cus.RoomNo = lbl_roomno.Text;
         cus.Status = "0";

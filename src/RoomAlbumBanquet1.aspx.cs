@@ -27,11 +27,11 @@ public partial class RoomAlbumBanquet : System.Web.UI.Page
                                           {
                                                       try
                                                       {
-                                                                     string eValue = Request.QueryString["eValue"].ToString();
+                                                                     string eValue = Request.QueryString["eValue"];
                                                                      string[] gValue = eValue.Split('*');
-                                                                     startdate = gValue[0].ToString();
-                                                                     Enddate = gValue[1].ToString();
-                                                                     activelink = gValue[2].ToString();
+                                                                     startdate = gValue[0];
+                                                                     Enddate = gValue[1];
+                                                                     activelink = gValue[2];
                                                       }
                                                       catch { return; }
                                           }
